@@ -3,11 +3,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using Telnorel;
-using Telnorel.Data;
-using Telnorel.Data.Builder;
-using Telnorel.Data.Connectors;
 using Telnorel.EnhancedControls;
-using Telnorel.Enums;
 using Microsoft.WindowsCE.Forms;
 using System.Windows.Forms;
 namespace Telnorel {

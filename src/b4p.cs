@@ -33,6 +33,7 @@ namespace Telnorel
 		public string dateFormat;
 		public string timeFormat;
 		public string b4pdir;
+		public System.Globalization.CultureInfo cul = System.Globalization.CultureInfo.InvariantCulture;
 		private string cPPC;
 
 		public System.Threading.Thread tdRunning;
@@ -195,14 +196,15 @@ namespace Telnorel
 
                 // Keeps a reference to the thread that runs the constructor and the message loop.
                 tdRunning = Thread.CurrentThread;
-                // GetDirectoryName on a CodeBase URI can leave a "file:\" prefix.
+                // GetDirectoryName on a CodeBase URI can leave a "file:" prefix ("file:\" on Windows,
+                // "file:/" elsewhere).
                 b4pdir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
                 cPPC = "true";
-                if (b4pdir.StartsWith(@"file:\"))
+                if (b4pdir.StartsWith("file:"))
                 {
-                    // Drops the six characters of "file:\". cPPC becomes "false" only when that
+                    // Takes the folder from the URI's local path. cPPC becomes "false" only when that
                     // prefix was present and the platform is not Windows CE.
-                    b4pdir = b4pdir.Remove(0, 6);
+                    b4pdir = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
                     if (Environment.OSVersion.Platform != PlatformID.WinCE)
                         cPPC = "false";
                 }
