@@ -429,7 +429,7 @@ namespace Telnorel {
 					string lien;
 					c = lien = ((StreamReader)(htStreams[ "_main_c1" ])).ReadLine();
 					if (c==null) lien="@eof@"; else lien=c;
-					o11 = o11 + lien + ((char)13).ToString(cul) + ((char)10).ToString(cul)+ "";
+					if (!LCompareEqual(lien,"@eof@")) o11 = o11 + lien + ((char)13).ToString(cul) + ((char)10).ToString(cul)+ "";
 					// The "@eof@" marker stands in for the null that ReadLine returns at end of
 					// file, and it ends the loop.
 					while (!LCompareEqual(lien,"@eof@")) {

@@ -457,7 +457,7 @@ namespace Telnorel
                     // A null from ReadLine is turned into the string "@eof@". A data line that
                     // reads exactly "@eof@" therefore also stops the read.
                     x = (e = ((StreamReader)htStreams["_main_c1"]).ReadLine()) == null ? "@eof@" : e;
-                    __main_table1.AddRow(__main_get_part(x, "1", ";"), __main_add_cat(__main_get_part(x, "2", ";")), __main_add_size(__main_get_part(x, "4", ";")), __main_get_part(x, "2", ";"), __main_get_part(x, "4", ";"), __main_get_part(x, "3", ";"));
+                    if (!LCompareEqual(x, "@eof@")) __main_table1.AddRow(__main_get_part(x, "1", ";"), __main_add_cat(__main_get_part(x, "2", ";")), __main_add_size(__main_get_part(x, "4", ";")), __main_get_part(x, "2", ";"), __main_get_part(x, "4", ";"), __main_get_part(x, "3", ";"));
                     while (!LCompareEqual(x, "@eof@"))
                     {
                         x = (b = ((StreamReader)htStreams["_main_c1"]).ReadLine()) == null ? "@eof@" : b;
@@ -907,7 +907,7 @@ namespace Telnorel
                     __readvar = (x = ((StreamReader)htStreams["_main_c1"]).ReadLine()) == null ? "@eof@" : x;
                     // Lines are joined with "\r\n", and a trailing line break is left after the
                     // last line.
-                    var__main_gtext = var__main_gtext + __readvar + '\r'.ToString(cul) + '\n'.ToString(cul);
+                    if (!LCompareEqual(__readvar, "@eof@")) var__main_gtext = var__main_gtext + __readvar + '\r'.ToString(cul) + '\n'.ToString(cul);
                     while (!LCompareEqual(__readvar, "@eof@"))
                     {
                         __readvar = (xs = ((StreamReader)htStreams["_main_c1"]).ReadLine()) == null ? "@eof@" : xs;
