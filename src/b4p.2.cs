@@ -181,9 +181,11 @@ namespace Telnorel {
 				string a = "";
 				if (__main_table1.dataTable.DefaultView.Count.ToString(cul)=="0") {
 					a = ((int)MessageBox.Show("No records found that matched to your search criteria...", "Search",MessageBoxButtons.RetryCancel,MessageBoxIcon.Question,MessageBoxDefaultButton.Button1)).ToString(cul);
-					// The numeric DialogResult for Cancel is 2. Cancel clears the text and closes
-					// the search form, and Retry clears it and returns focus for a new entry.
+					// The numeric DialogResult for Cancel is 2. Cancel clears the text and the
+					// search filter and closes the search form, and Retry clears the text and
+					// returns focus for a new entry.
 					if (LCompareEqual(a,"2")) {
+						__main_table1.dataTable.DefaultView.RowFilter = "";
 						__main_textbox5.Text = "";
 						__main_form11.close();
 					} else {

@@ -276,8 +276,16 @@ public class BreedsTests
 			Assert.Equal("", keyword.Text);
 			Assert.False(app.Form("form11").Visible);
 			Assert.False(app.Form("form4").Visible);
+
+			app.Sub("imagebutton1_buttonup");
+			app.Sub("menu7_click");
+			keyword.Text = "Zzq";
+			app.Answer(DialogResult.Cancel);
+			app.Sub("imagebutton25_buttonup");
+			Assert.True(app.Form("form4").Visible);
+			Assert.Equal(Breeds.Length, app.Column("Breed").Length);
 		});
-		Assert.Equal(2, run.Dialogs.Count);
+		Assert.Equal(3, run.Dialogs.Count);
 	}
 
 	[Fact]
