@@ -1,25 +1,5 @@
 using System;
 using Telnorel.EnhancedControls;
-using System.Xml.Serialization;
-using Telnorel;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Data.SqlClient;
-using System.Net.Mime;
-using System.Text.RegularExpressions;
-using System;
-using System.Configuration.Assemblies;
-using System.Runtime.Remoting.Contexts;
-using System.Runtime.Serialization.Formatters.Soap;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
-using System.Xml.Serialization;
-using System.Xml.Schema;
- using System.Drawing;
-using System.Windows.Forms;
-using System.Timers;
-using Microsoft.WindowsCE.Forms;
 namespace Telnorel
 {
 	public partial class b4p
