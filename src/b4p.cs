@@ -409,9 +409,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e00042)
+            catch (Exception e)
             {
-                ShowError(e00042, "__main_menu9_click");
+                ShowError(e, "__main_menu9_click");
                 return "";
             }
         }
@@ -426,9 +426,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e01475)
+            catch (Exception e)
             {
-                ShowError(e01475, "__main_imagebutton18_buttonup");
+                ShowError(e, "__main_imagebutton18_buttonup");
                 return "";
             }
         }
@@ -481,9 +481,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e02748)
+            catch (Exception e)
             {
-                ShowError(e02748, "__main_fill_main_table");
+                ShowError(e, "__main_fill_main_table");
                 return "";
             }
         }
@@ -498,9 +498,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e09831)
+            catch (Exception e)
             {
-                ShowError(e09831, "__main_textbox3_keypress");
+                ShowError(e, "__main_textbox3_keypress");
                 return "";
             }
         }
@@ -514,9 +514,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e09390)
+            catch (Exception e)
             {
-                ShowError(e09390, "__main_textbox2_keypress");
+                ShowError(e, "__main_textbox2_keypress");
                 return "";
             }
         }
@@ -539,9 +539,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e09499)
+            catch (Exception e)
             {
-                ShowError(e09499, "__main_menu13_click");
+                ShowError(e, "__main_menu13_click");
                 return "";
             }
         }
@@ -555,9 +555,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e05317)
+            catch (Exception e)
             {
-                ShowError(e05317, "__main_menu16_click");
+                ShowError(e, "__main_menu16_click");
                 return "";
             }
         }
@@ -578,9 +578,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e03187)
+            catch (Exception e)
             {
-                ShowError(e03187, "__main_menu30_click");
+                ShowError(e, "__main_menu30_click");
                 return "";
             }
         }
@@ -594,9 +594,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e01747)
+            catch (Exception e)
             {
-                ShowError(e01747, "__main_imagebutton9_buttonup");
+                ShowError(e, "__main_imagebutton9_buttonup");
                 return "";
             }
         }
@@ -609,9 +609,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e01465)
+            catch (Exception e)
             {
-                ShowError(e01465, "__main_imagebutton13_buttonup");
+                ShowError(e, "__main_imagebutton13_buttonup");
                 return "";
             }
         }
@@ -631,9 +631,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e01454)
+            catch (Exception e)
             {
-                ShowError(e01454, "__main_imagebutton6_buttonup");
+                ShowError(e, "__main_imagebutton6_buttonup");
                 return "";
             }
         }
@@ -652,9 +652,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e00220)
+            catch (Exception e)
             {
-                ShowError(e00220, "__main_imagebutton5_buttonup");
+                ShowError(e, "__main_imagebutton5_buttonup");
                 return "";
             }
         }
@@ -675,9 +675,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e02875)
+            catch (Exception e)
             {
-                ShowError(e02875, "__main_menu36_click");
+                ShowError(e, "__main_menu36_click");
                 return "";
             }
         }
@@ -747,9 +747,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e07738)
+            catch (Exception e)
             {
-                ShowError(e07738, "__main_show_breed");
+                ShowError(e, "__main_show_breed");
                 return "";
             }
         }
@@ -781,9 +781,9 @@ namespace Telnorel
                 return this.Other.SubString(var__main_what, 0, (int)(x == "" ? 0 : double.Parse(x, cul)));
 
             }
-            catch (Exception e11157)
+            catch (Exception e)
             {
-                ShowError(e11157, "__main_myround");
+                ShowError(e, "__main_myround");
                 return "";
             }
         }
@@ -797,9 +797,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e07606)
+            catch (Exception e)
             {
-                ShowError(e07606, "__main_ib4_buttonup");
+                ShowError(e, "__main_ib4_buttonup");
                 return "";
             }
         }
@@ -817,9 +817,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e27128)
+            catch (Exception e)
             {
-                ShowError(e27128, "__main_imagebutton12_buttonup");
+                ShowError(e, "__main_imagebutton12_buttonup");
                 return "";
             }
         }
@@ -832,9 +832,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e02461)
+            catch (Exception e)
             {
-                ShowError(e02461, "__main_imagebutton24_buttonup");
+                ShowError(e, "__main_imagebutton24_buttonup");
                 return "";
             }
         }
@@ -847,9 +847,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e02519)
+            catch (Exception e)
             {
-                ShowError(e02519, "__main_imagebutton7_buttonup");
+                ShowError(e, "__main_imagebutton7_buttonup");
                 return "";
             }
         }
@@ -862,9 +862,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e02462)
+            catch (Exception e)
             {
-                ShowError(e02462, "__main_imagebutton26_buttonup");
+                ShowError(e, "__main_imagebutton26_buttonup");
                 return "";
             }
         }
@@ -878,9 +878,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e03526)
+            catch (Exception e)
             {
-                ShowError(e03526, "__main_ib2_buttonup");
+                ShowError(e, "__main_ib2_buttonup");
                 return "";
             }
         }
@@ -929,9 +929,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e18509)
+            catch (Exception e)
             {
-                ShowError(e18509, "__main_group_info");
+                ShowError(e, "__main_group_info");
                 return "";
             }
         }
@@ -945,9 +945,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e29535)
+            catch (Exception e)
             {
-                ShowError(e29535, "__main_textbox1_keypress");
+                ShowError(e, "__main_textbox1_keypress");
                 return "";
             }
         }
@@ -965,9 +965,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e31436)
+            catch (Exception e)
             {
-                ShowError(e31436, "__main_i7_buttonup");
+                ShowError(e, "__main_i7_buttonup");
                 return "";
             }
         }
@@ -988,9 +988,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e02381)
+            catch (Exception e)
             {
-                ShowError(e02381, "__main_menu10_click");
+                ShowError(e, "__main_menu10_click");
                 return "";
             }
         }
@@ -1011,9 +1011,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e02867)
+            catch (Exception e)
             {
-                ShowError(e02867, "__main_menu19_click");
+                ShowError(e, "__main_menu19_click");
                 return "";
             }
         }
@@ -1030,9 +1030,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e01333)
+            catch (Exception e)
             {
-                ShowError(e01333, "__main_imagebutton15_buttonup");
+                ShowError(e, "__main_imagebutton15_buttonup");
                 return "";
             }
         }
@@ -1046,9 +1046,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e03550)
+            catch (Exception e)
             {
-                ShowError(e03550, "__main_ib8_buttonup");
+                ShowError(e, "__main_ib8_buttonup");
                 return "";
             }
         }
@@ -1062,9 +1062,9 @@ namespace Telnorel
                 return "";
 
             }
-            catch (Exception e01102)
+            catch (Exception e)
             {
-                ShowError(e01102, "__main_menu39_click");
+                ShowError(e, "__main_menu39_click");
                 return "";
             }
         }
