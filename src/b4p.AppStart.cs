@@ -42,9 +42,9 @@ namespace Telnorel {
 				htControls.Remove("__main_flb");
 				__main_flb = new FormLib.FormLib((Form)CEnhancedObject.GetControlStringOrRef("main", "Form2"), this);
 				htControls.Add("__main_flb", __main_flb);
-				// Guards against adding the same FormLib object to htShemotAzamim a second time.
-				if (!CEnhancedObject.htShemotAzamim.Contains(__main_flb))
-					CEnhancedObject.htShemotAzamim.Add(__main_flb, "__main_flb");
+				// Guards against adding the same FormLib object to htObjectNames a second time.
+				if (!CEnhancedObject.htObjectNames.Contains(__main_flb))
+					CEnhancedObject.htObjectNames.Add(__main_flb, "__main_flb");
 				__main_flb.TextAlignment(CEnhancedObject.GetControlStringOrRef("main", "label1"), (int)__main_flb.alCenter);
 				__main_flb.TextAlignment(CEnhancedObject.GetControlStringOrRef("main", "label2"), (int)__main_flb.alCenter);
 				__main_flb.TextAlignment(CEnhancedObject.GetControlStringOrRef("main", "label3"), (int)__main_flb.alCenter);

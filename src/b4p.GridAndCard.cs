@@ -16,9 +16,9 @@ namespace Telnorel {
 				// 9. For example, page 3 starts at row 18 and shows rows 18 to 26.
 				double d = ((var__main_n=="" ? 0 : Double.Parse(var__main_n,cul))-1)*9;
 				b = d.ToString(cul);
-				// The title uses var__main_titlos, curpage and pages as they are now, so callers
+				// The title uses var__main_title, curpage and pages as they are now, so callers
 				// set them before calling here.
-				__main_form5.Text = var__main_titlos+" ("+var__main_curpage+"/"+var__main_pages+")";
+				__main_form5.Text = var__main_title+" ("+var__main_curpage+"/"+var__main_pages+")";
 				// A slot is filled only while its row is below the filtered record count. On a
 				// last page with 20 records, page 3 fills slots 1 and 2 and hides slots 3 to 9
 				// with empty labels.
@@ -260,11 +260,11 @@ namespace Telnorel {
 				// Only "1" to "3" set a title; any other value keeps the previous title.
 				string r5=var__main_n;
 				if (r5=="1") {
-					var__main_titlos = "Small breeds";
+					var__main_title = "Small breeds";
 				} else if (r5=="2") {
-					var__main_titlos = "Medium breeds";
+					var__main_title = "Medium breeds";
 				} else if (r5=="3") {
-					var__main_titlos = "Large breeds";
+					var__main_title = "Large breeds";
 				}
 				// The title is set above before this call because __main_fill_page writes it into
 				// form5's caption.

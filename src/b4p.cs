@@ -335,9 +335,9 @@ namespace Telnorel
 			// A null shownForm is the state the constructor checks before it starts the message
 			// loop.
 			shownForm = null;
-            if (CEnhancedObject.htShemotAzamim != null)
+            if (CEnhancedObject.htObjectNames != null)
             {
-                CEnhancedObject.htShemotAzamim.Clear();
+                CEnhancedObject.htObjectNames.Clear();
             }
 			foreach (System.Collections.DictionaryEntry entry in htStreams)
 			{
@@ -385,7 +385,7 @@ namespace Telnorel
         /// </summary>
         private string var__main_curpage = "";
         private string var__main_pages = "";
-        private string var__main_titlos = "";
+        private string var__main_title = "";
         private string var__main_recs = "";
 
         private string _globals()
@@ -395,7 +395,7 @@ namespace Telnorel
             var__main_pages = "0";
             var__main_curpage = "0";
             var__main_recs = "0";
-            var__main_titlos = "";
+            var__main_title = "";
 
             return "";
         }
@@ -709,35 +709,35 @@ namespace Telnorel
                 // previous call.
                 if (var__main_n == "1")
                 {
-                    var__main_titlos = "Sporting group";
+                    var__main_title = "Sporting group";
                 }
                 else if (var__main_n == "2")
                 {
-                    var__main_titlos = "Hound group";
+                    var__main_title = "Hound group";
                 }
                 else if (var__main_n == "3")
                 {
-                    var__main_titlos = "Working group";
+                    var__main_title = "Working group";
                 }
                 else if (var__main_n == "4")
                 {
-                    var__main_titlos = "Terrier group";
+                    var__main_title = "Terrier group";
                 }
                 else if (var__main_n == "5")
                 {
-                    var__main_titlos = "Toy group";
+                    var__main_title = "Toy group";
                 }
                 else if (var__main_n == "6")
                 {
-                    var__main_titlos = "Non Sporting group";
+                    var__main_title = "Non Sporting group";
                 }
                 else if (var__main_n == "7")
                 {
-                    var__main_titlos = "Herding group";
+                    var__main_title = "Herding group";
                 }
                 else if (var__main_n == "8")
                 {
-                    var__main_titlos = "Miscellaneous Class group";
+                    var__main_title = "Miscellaneous Class group";
                 }
                 // The page is filled before form5 is shown, so the form never appears with the
                 // previous group's cards.
