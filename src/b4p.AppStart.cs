@@ -73,7 +73,7 @@ namespace Telnorel {
 				__main_flb.TextAlignment(CEnhancedObject.GetControlStringOrRef("main", "label17"), (int)__main_flb.alCenter);
 				__main_flb.TextAlignment(CEnhancedObject.GetControlStringOrRef("main", "label18"), (int)__main_flb.alCenter);
 				// The input panel starts hidden and is raised only when textbox5 gets focus.
-				inputPanel.Enabled = bool.Parse("false".ToLower(cul));
+				inputPanel.Enabled = false;
 				return "";
 			} catch (Exception exc) {
 				ShowError(exc, "__main_app_start");
@@ -150,7 +150,7 @@ namespace Telnorel {
 
 		private string __main_textbox5_gotfocus() {
 			try {
-				inputPanel.Enabled = bool.Parse("true".ToLower(cul));
+				inputPanel.Enabled = true;
 				return "";
 			} catch (Exception exc) {
 				ShowError(exc, "__main_textbox5_gotfocus");
@@ -360,7 +360,7 @@ namespace Telnorel {
 			string var__main_jk;
 			try {
 				// Resets the group list to its first entry before showing form6.
-				__main_combobox1.SelectedIndex = (int)(0);
+				__main_combobox1.SelectedIndex = 0;
 				// Group numbers are 1-based, so index 0 becomes "1".
 				__main_group_info(Convert.ToString((__main_combobox1.SelectedIndex + 1), cul));
 				__main_form6.show();

@@ -34,9 +34,9 @@ namespace Telnorel {
 					// line.
 					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
 					__main_i1.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
-					__main_i1.Visible = Boolean.Parse("true".ToLower(cul));
+					__main_i1.Visible = true;
 				} else {
-					__main_i1.Visible = Boolean.Parse("false".ToLower(cul));
+					__main_i1.Visible = false;
 					__main_l1.Text = "";
 				}
 				if (Double.Parse(b,cul)+1<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
@@ -44,9 +44,9 @@ namespace Telnorel {
 					__main_l2.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+1), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+1).ToString(cul)+"";
 					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
 					__main_i2.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
-					__main_i2.Visible = Boolean.Parse("true".ToLower(cul));
+					__main_i2.Visible = true;
 				} else {
-					__main_i2.Visible = Boolean.Parse("false".ToLower(cul));
+					__main_i2.Visible = false;
 					__main_l2.Text = "";
 				}
 				if (Double.Parse(b,cul)+2<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
@@ -54,9 +54,9 @@ namespace Telnorel {
 					__main_l3.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+2), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+2).ToString(cul)+"";
 					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
 					__main_i3.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
-					__main_i3.Visible = Boolean.Parse("true".ToLower(cul));
+					__main_i3.Visible = true;
 				} else {
-					__main_i3.Visible = Boolean.Parse("false".ToLower(cul));
+					__main_i3.Visible = false;
 					__main_l3.Text = "";
 				}
 				if (Double.Parse(b,cul)+3<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
@@ -64,9 +64,9 @@ namespace Telnorel {
 					__main_l4.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+3), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+3).ToString(cul)+"";
 					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
 					__main_i4.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
-					__main_i4.Visible = Boolean.Parse("true".ToLower(cul));
+					__main_i4.Visible = true;
 				} else {
-					__main_i4.Visible = Boolean.Parse("false".ToLower(cul));
+					__main_i4.Visible = false;
 					__main_l4.Text = "";
 				}
 				if (Double.Parse(b,cul)+4<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
@@ -74,9 +74,9 @@ namespace Telnorel {
 					__main_l5.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+4), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+4).ToString(cul)+"";
 					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
 					__main_i5.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
-					__main_i5.Visible = Boolean.Parse("true".ToLower(cul));
+					__main_i5.Visible = true;
 				} else {
-					__main_i5.Visible = Boolean.Parse("false".ToLower(cul));
+					__main_i5.Visible = false;
 					__main_l5.Text = "";
 				}
 				if (Double.Parse(b,cul)+5<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
@@ -84,9 +84,9 @@ namespace Telnorel {
 					__main_l6.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+5), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+5).ToString(cul)+"";
 					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
 					__main_i6.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
-					__main_i6.Visible = Boolean.Parse("true".ToLower(cul));
+					__main_i6.Visible = true;
 				} else {
-					__main_i6.Visible = Boolean.Parse("false".ToLower(cul));
+					__main_i6.Visible = false;
 					__main_l6.Text = "";
 				}
 				if (Double.Parse(b,cul)+6<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
@@ -94,9 +94,9 @@ namespace Telnorel {
 					__main_l7.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+6), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+6).ToString(cul)+"";
 					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
 					__main_i7.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
-					__main_i7.Visible = Boolean.Parse("true".ToLower(cul));
+					__main_i7.Visible = true;
 				} else {
-					__main_i7.Visible = Boolean.Parse("false".ToLower(cul));
+					__main_i7.Visible = false;
 					__main_l7.Text = "";
 				}
 				if (Double.Parse(b,cul)+7<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
@@ -104,9 +104,9 @@ namespace Telnorel {
 					__main_l8.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+7), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+7).ToString(cul)+"";
 					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
 					__main_i8.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
-					__main_i8.Visible = Boolean.Parse("true".ToLower(cul));
+					__main_i8.Visible = true;
 				} else {
-					__main_i8.Visible = Boolean.Parse("false".ToLower(cul));
+					__main_i8.Visible = false;
 					__main_l8.Text = "";
 				}
 				if (Double.Parse(b,cul)+8<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
@@ -114,9 +114,9 @@ namespace Telnorel {
 					__main_l9.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+8), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+8).ToString(cul)+"";
 					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
 					__main_i9.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
-					__main_i9.Visible = Boolean.Parse("true".ToLower(cul));
+					__main_i9.Visible = true;
 				} else {
-					__main_i9.Visible = Boolean.Parse("false".ToLower(cul));
+					__main_i9.Visible = false;
 					__main_l9.Text = "";
 				}
 				return c;
@@ -169,7 +169,7 @@ namespace Telnorel {
 		}
 		string __main_imagebutton25_buttonup() {
 			try {
-				if (__main_radiobtn1.Checked.ToString(cul).ToLower(cul)=="true") {
+				if (__main_radiobtn1.Checked) {
 					// Single quotes are doubled so the typed text stays inside the RowFilter
 					// string literal. The first radio button matches names that start with the
 					// text; otherwise the text may appear anywhere in the name.
@@ -177,13 +177,10 @@ namespace Telnorel {
 				} else {
 					__main_table1.dataTable.DefaultView.RowFilter = "Breed LIKE '*"+__main_textbox5.Text.Replace("'","''")+"*'";
 				}
-				string a = "";
-				if (__main_table1.dataTable.DefaultView.Count.ToString(cul)=="0") {
-					a = ((int)MessageBox.Show("No records found that matched to your search criteria...", "Search",MessageBoxButtons.RetryCancel,MessageBoxIcon.Question,MessageBoxDefaultButton.Button1)).ToString(cul);
-					// The numeric DialogResult for Cancel is 2. Cancel clears the text and the
-					// search filter and closes the search form, and Retry clears the text and
-					// returns focus for a new entry.
-					if (LCompareEqual(a,"2")) {
+				if (__main_table1.dataTable.DefaultView.Count==0) {
+					// Cancel clears the text and the search filter and closes the search form, and
+					// Retry clears the text and returns focus for a new entry.
+					if (MessageBox.Show("No records found that matched to your search criteria...", "Search",MessageBoxButtons.RetryCancel,MessageBoxIcon.Question,MessageBoxDefaultButton.Button1) == DialogResult.Cancel) {
 						__main_table1.dataTable.DefaultView.RowFilter = "";
 						__main_textbox5.Text = "";
 						__main_form11.close();
@@ -425,7 +422,7 @@ namespace Telnorel {
 				o11 = "";
 				// The description is read from breeds\<aa>.dat under the program folder as UTF-8.
 				// Each line gets a CR LF, because the text box needs both to break lines.
-				if ((System.IO.File.Exists(Path.Combine(b4pdir,"breeds\\"+e+".dat"))).ToString(cul).ToLower(cul)=="true") {
+				if (System.IO.File.Exists(Path.Combine(b4pdir,"breeds\\"+e+".dat"))) {
 					htStreams.Add( "_main_c1", new CStreamReader(Path.Combine(b4pdir,"breeds\\"+e+".dat"), System.Text.Encoding.UTF8));
 					string lien;
 					c = lien = ((StreamReader)(htStreams[ "_main_c1" ])).ReadLine();

@@ -446,8 +446,7 @@ namespace Telnorel
                 string b = "";
                 string e = "";
 
-                // bool.ToString gives "True", and lowering it lets it match "true".
-                if (File.Exists(Path.Combine(b4pdir, "breeds.dat")).ToString(cul).ToLower(cul) == "true")
+                if (File.Exists(Path.Combine(b4pdir, "breeds.dat")))
                 {
                     // Hashtable.Add throws if "_main_c1" is already registered. This stream key is
                     // also used by group_info, so each reader has to be removed before another one
@@ -900,7 +899,7 @@ namespace Telnorel
                 __main_textbox1.Text = "";
                 var__main_gtext = "";
                 __main_image1.MyBitmap = this.Other.GetBitmapFromString("groups\\" + var__main_n + ".jpg");
-                if (File.Exists(Path.Combine(b4pdir, "groups\\" + var__main_n + ".dat")).ToString(cul).ToLower(cul) == "true")
+                if (File.Exists(Path.Combine(b4pdir, "groups\\" + var__main_n + ".dat")))
                 {
                     htStreams.Add("_main_c1", new CStreamReader(Path.Combine(b4pdir, "groups\\" + var__main_n + ".dat"), Encoding.UTF8));
 
