@@ -137,10 +137,10 @@ namespace Telnorel {
 		/// with their labels.
 		/// </summary>
 		private string __main_i9_buttonup() {
-			string var__main_bn = "";
+			string var__main_n = "";
 			try {
-				var__main_bn = __main_get_part(__main_l9.Text, "2", "~");
-				__main_showcard(var__main_bn);
+				var__main_n = __main_get_part(__main_l9.Text, "2", "~");
+				__main_showcard(var__main_n);
 				return "";
 			} catch (Exception exc) {
 				ShowError(exc, "__main_i9_buttonup");
@@ -169,10 +169,10 @@ namespace Telnorel {
 		}
 
 		private string __main_i4_buttonup() {
-			string var__main_bn = "";
+			string var__main_n = "";
 			try {
-				var__main_bn = __main_get_part(__main_l4.Text, "2", "~");
-				__main_showcard(var__main_bn);
+				var__main_n = __main_get_part(__main_l4.Text, "2", "~");
+				__main_showcard(var__main_n);
 				return "";
 			} catch (Exception exc) {
 				ShowError(exc, "__main_i4_buttonup");
@@ -335,10 +335,10 @@ namespace Telnorel {
 		}
 
 		private string __main_i8_buttonup() {
-			string var__main_nn = "";
+			string var__main_n = "";
 			try {
-				var__main_nn = __main_get_part(__main_l8.Text, "2", "~");
-				__main_showcard(var__main_nn);
+				var__main_n = __main_get_part(__main_l8.Text, "2", "~");
+				__main_showcard(var__main_n);
 				return "";
 			} catch (Exception exc) {
 				ShowError(exc, "__main_i8_buttonup");

@@ -356,9 +356,9 @@ namespace Telnorel {
 		/// </summary>
 		string __main_i3_buttonup() {
 			try {
-				string a = "";
-				a = __main_get_part(__main_l3.Text,"2","~");
-				__main_showcard(a);
+				string var__main_n = "";
+				var__main_n = __main_get_part(__main_l3.Text,"2","~");
+				__main_showcard(var__main_n);
 				return "";
 			}
 			catch (Exception e) {ShowError(e, "__main_i3_buttonup"); return "";}
@@ -393,55 +393,55 @@ namespace Telnorel {
 		/// </summary>
 		string __main_showcard(string var__main_n) {
 			try {
-				string o11 = "";
+				string text = "";
 				string c = "";
 				string r = "";
-				string i = "";
-				string e = "";
-				string t = "";
-				string figo = "";
+				string breed = "";
+				string key = "";
+				string group = "";
+				string size = "";
 				string l = "";
-				i = (String)(__main_table1.GetCell("Breed",(int)(var__main_n=="" ? 0 : Double.Parse(var__main_n,cul)), true));
-				t = (String)(__main_table1.GetCell("Group",(int)(var__main_n=="" ? 0 : Double.Parse(var__main_n,cul)), true));
-				figo = (String)(__main_table1.GetCell("Size",(int)(var__main_n=="" ? 0 : Double.Parse(var__main_n,cul)), true));
-				e = (String)(__main_table1.GetCell("Aa",(int)(var__main_n=="" ? 0 : Double.Parse(var__main_n,cul)), true));
+				breed = (String)(__main_table1.GetCell("Breed",(int)(var__main_n=="" ? 0 : Double.Parse(var__main_n,cul)), true));
+				group = (String)(__main_table1.GetCell("Group",(int)(var__main_n=="" ? 0 : Double.Parse(var__main_n,cul)), true));
+				size = (String)(__main_table1.GetCell("Size",(int)(var__main_n=="" ? 0 : Double.Parse(var__main_n,cul)), true));
+				key = (String)(__main_table1.GetCell("Aa",(int)(var__main_n=="" ? 0 : Double.Parse(var__main_n,cul)), true));
 				// Size codes S, M and L are written out in full. Any other code is shown as
 				// stored.
-				if (LCompareEqual(figo,"S")) {
-					figo = "Small";
-				} else if (LCompareEqual(figo,"M")) {
-					figo = "Medium";
-				} else if (LCompareEqual(figo,"L")) {
-					figo = "Large";
+				if (LCompareEqual(size,"S")) {
+					size = "Small";
+				} else if (LCompareEqual(size,"M")) {
+					size = "Medium";
+				} else if (LCompareEqual(size,"L")) {
+					size = "Large";
 				}
-				__main_image4.MyBitmap = Other.GetBitmapFromString("breeds\\"+e+".jpg");
-				__main_label16.Text = i + '\n'.ToString(cul) + '\r'.ToString(cul) + "Group: " + t + '\n'.ToString(cul) + '\r'.ToString(cul) + "Size: " + figo+"";
+				__main_image4.MyBitmap = Other.GetBitmapFromString("breeds\\"+key+".jpg");
+				__main_label16.Text = breed + '\n'.ToString(cul) + '\r'.ToString(cul) + "Group: " + group + '\n'.ToString(cul) + '\r'.ToString(cul) + "Size: " + size+"";
 				// The description is cleared first so that a breed with no .dat file does not show
 				// the previous breed's text.
 				__main_textbox4.Text = "";
-				o11 = "";
+				text = "";
 				// The description is read from breeds\<aa>.dat under the program folder as UTF-8.
 				// Each line gets a CR LF, because the text box needs both to break lines.
-				if (System.IO.File.Exists(Path.Combine(b4pdir,"breeds\\"+e+".dat"))) {
-					htStreams.Add( "_main_c1", new CStreamReader(Path.Combine(b4pdir,"breeds\\"+e+".dat"), System.Text.Encoding.UTF8));
-					string lien;
-					c = lien = ((StreamReader)(htStreams[ "_main_c1" ])).ReadLine();
-					if (c==null) lien="@eof@"; else lien=c;
-					if (!LCompareEqual(lien,"@eof@")) o11 = o11 + lien + ((char)13).ToString(cul) + ((char)10).ToString(cul)+ "";
+				if (System.IO.File.Exists(Path.Combine(b4pdir,"breeds\\"+key+".dat"))) {
+					htStreams.Add( "_main_c1", new CStreamReader(Path.Combine(b4pdir,"breeds\\"+key+".dat"), System.Text.Encoding.UTF8));
+					string line;
+					c = line = ((StreamReader)(htStreams[ "_main_c1" ])).ReadLine();
+					if (c==null) line="@eof@"; else line=c;
+					if (!LCompareEqual(line,"@eof@")) text = text + line + ((char)13).ToString(cul) + ((char)10).ToString(cul)+ "";
 					// The "@eof@" marker stands in for the null that ReadLine returns at end of
 					// file, and it ends the loop.
-					while (!LCompareEqual(lien,"@eof@")) {
+					while (!LCompareEqual(line,"@eof@")) {
 						string loko;
 						r = loko = ((StreamReader)(htStreams[ "_main_c1" ])).ReadLine();
-						if (r==null) lien="@eof@"; else lien=r;
-						if (!LCompareEqual(lien,"@eof@")) {
-							o11 = o11 + lien + ((char)13).ToString(cul) + ((char)10).ToString(cul)+ "";
+						if (r==null) line="@eof@"; else line=r;
+						if (!LCompareEqual(line,"@eof@")) {
+							text = text + line + ((char)13).ToString(cul) + ((char)10).ToString(cul)+ "";
 						}
 					}
 					// The reader is closed and its "_main_c1" entry removed, so that the next card
 					// can register a reader under the same key.
 					if (htStreams.ContainsKey( "_main_c1" ) ) { ((IStream)(htStreams[ "_main_c1" ])).Close();htStreams.Remove ( "_main_c1" );System.GC.Collect();}
-					__main_textbox4.Text = o11;
+					__main_textbox4.Text = text;
 				}
 				__main_form10.show();
 				return "";
@@ -470,9 +470,9 @@ namespace Telnorel {
 		}
 		string __main_i6_buttonup() {
 			try {
-				string a = "";
-				a = __main_get_part(__main_l6.Text,"2","~");
-				__main_showcard(a);
+				string var__main_n = "";
+				var__main_n = __main_get_part(__main_l6.Text,"2","~");
+				__main_showcard(var__main_n);
 				return "";
 			}
 			catch (Exception e) {ShowError(e, "__main_i6_buttonup"); return "";}
@@ -486,9 +486,9 @@ namespace Telnorel {
 		}
 		string __main_i1_buttonup() {
 			try {
-				string a = "";
-				a = __main_get_part(__main_l1.Text,"2","~");
-				__main_showcard(a);
+				string var__main_n = "";
+				var__main_n = __main_get_part(__main_l1.Text,"2","~");
+				__main_showcard(var__main_n);
 				return "";
 			}
 			catch (Exception e) {ShowError(e, "__main_i1_buttonup"); return "";}
@@ -509,9 +509,9 @@ namespace Telnorel {
 		}
 		string __main_i5_buttonup() {
 			try {
-				string a = "";
-				a = __main_get_part(__main_l5.Text,"2","~");
-				__main_showcard(a);
+				string var__main_n = "";
+				var__main_n = __main_get_part(__main_l5.Text,"2","~");
+				__main_showcard(var__main_n);
 				return "";
 			}
 			catch (Exception e) {ShowError(e, "__main_i5_buttonup"); return "";}
@@ -532,9 +532,9 @@ namespace Telnorel {
 		}
 		string __main_i2_buttonup() {
 			try {
-				string a = "";
-				a = __main_get_part(__main_l2.Text,"2","~");
-				__main_showcard(a);
+				string var__main_n = "";
+				var__main_n = __main_get_part(__main_l2.Text,"2","~");
+				__main_showcard(var__main_n);
 				return "";
 			}
 			catch (Exception e) {ShowError(e, "__main_i2_buttonup"); return "";}
