@@ -247,13 +247,11 @@ namespace Telnorel {
 			string var__main_i = "";
 			string var__main_k = "";
 			string var__main_g = "";
-			string var__main_c = "";
 			try {
 				var__main_k = "";
 				var__main_i = "0";
 				var__main_r = "1";
 				var__main_g = "";
-				var__main_i = "0";
 				// Loop bounds come from the string length, so an empty s skips the loop entirely.
 				double var__end1 = var__main_s.Length-1;
 				for (double var__ForVar2 = double.Parse(var__main_i, cul); var__ForVar2<=var__end1; var__ForVar2 = var__ForVar2 + 1) {
@@ -273,12 +271,11 @@ namespace Telnorel {
 					// i keeps pace with the loop variable and is used to index s on the next pass.
 					var__main_i = Convert.ToString(var__ForVar2 + 1, cul);
 				}
-				var__main_c = var__main_k;
+				return var__main_k;
 			} catch (Exception exc) {
 				ShowError(exc, "__main_get_part");
-				var__main_c = "";
+				return "";
 			}
-			return var__main_c;
 		}
 
 		private string __main_menu44_click() {
@@ -357,19 +354,17 @@ namespace Telnorel {
 		}
 
 		private string __main_ib9_buttonup() {
-			string var__main_jk;
 			try {
 				// Resets the group list to its first entry before showing form6.
 				__main_combobox1.SelectedIndex = 0;
 				// Group numbers are 1-based, so index 0 becomes "1".
 				__main_group_info(Convert.ToString((__main_combobox1.SelectedIndex + 1), cul));
 				__main_form6.show();
-				var__main_jk = "";
+				return "";
 			} catch (Exception exc) {
 				ShowError(exc, "__main_ib9_buttonup");
-				var__main_jk = "";
+				return "";
 			}
-			return var__main_jk;
 		}
 
 		private string __main_imagebutton10_buttonup() {

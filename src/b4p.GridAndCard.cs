@@ -8,118 +8,115 @@ using System.Windows.Forms;
 namespace Telnorel {
 	public partial class b4p {
 		string __main_fill_page(string var__main_n) {
-			string a = "";
-			string b = "";
+			string key = "";
 			try {
-				string c = "";
 				// Pages are numbered from 1 and hold nine breeds, so the first row is (page - 1) *
 				// 9. For example, page 3 starts at row 18 and shows rows 18 to 26.
-				double d = ((var__main_n=="" ? 0 : Double.Parse(var__main_n,cul))-1)*9;
-				b = d.ToString(cul);
+				double first = ((var__main_n=="" ? 0 : Double.Parse(var__main_n,cul))-1)*9;
 				// The title uses var__main_title, curpage and pages as they are now, so callers
 				// set them before calling here.
 				__main_form5.Text = var__main_title+" ("+var__main_curpage+"/"+var__main_pages+")";
 				// A slot is filled only while its row is below the filtered record count. On a
 				// last page with 20 records, page 3 fills slots 1 and 2 and hides slots 3 to 9
 				// with empty labels.
-				if (Double.Parse(b,cul)+0<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
-					a = (String)(__main_table1.GetCell("aa",(int)(Double.Parse(b,cul)+0), true));
+				if (first<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
+					key = (String)(__main_table1.GetCell("aa",(int)first, true));
 					// The label holds the breed name, two line breaks, then "~" and the absolute
 					// row number. The i*_buttonup handlers read that number back with
 					// __main_get_part(..., "2", "~") to open the card, so a change to this format
 					// must also be made there.
-					__main_l1.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+0), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+0).ToString(cul)+"";
+					__main_l1.Text = (String)(__main_table1.GetCell("Breed",(int)first, true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + first.ToString(cul);
 					// img0 is a shared loading buffer. Each picture is loaded into it and then
 					// copied into its slot, so this load must come before the copy on the next
 					// line.
-					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
+					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+key+".jpg");
 					__main_i1.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
 					__main_i1.Visible = true;
 				} else {
 					__main_i1.Visible = false;
 					__main_l1.Text = "";
 				}
-				if (Double.Parse(b,cul)+1<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
-					a = (String)(__main_table1.GetCell("aa",(int)(Double.Parse(b,cul)+1), true));
-					__main_l2.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+1), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+1).ToString(cul)+"";
-					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
+				if (first+1<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
+					key = (String)(__main_table1.GetCell("aa",(int)(first+1), true));
+					__main_l2.Text = (String)(__main_table1.GetCell("Breed",(int)(first+1), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (first+1).ToString(cul);
+					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+key+".jpg");
 					__main_i2.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
 					__main_i2.Visible = true;
 				} else {
 					__main_i2.Visible = false;
 					__main_l2.Text = "";
 				}
-				if (Double.Parse(b,cul)+2<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
-					a = (String)(__main_table1.GetCell("aa",(int)(Double.Parse(b,cul)+2), true));
-					__main_l3.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+2), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+2).ToString(cul)+"";
-					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
+				if (first+2<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
+					key = (String)(__main_table1.GetCell("aa",(int)(first+2), true));
+					__main_l3.Text = (String)(__main_table1.GetCell("Breed",(int)(first+2), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (first+2).ToString(cul);
+					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+key+".jpg");
 					__main_i3.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
 					__main_i3.Visible = true;
 				} else {
 					__main_i3.Visible = false;
 					__main_l3.Text = "";
 				}
-				if (Double.Parse(b,cul)+3<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
-					a = (String)(__main_table1.GetCell("aa",(int)(Double.Parse(b,cul)+3), true));
-					__main_l4.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+3), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+3).ToString(cul)+"";
-					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
+				if (first+3<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
+					key = (String)(__main_table1.GetCell("aa",(int)(first+3), true));
+					__main_l4.Text = (String)(__main_table1.GetCell("Breed",(int)(first+3), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (first+3).ToString(cul);
+					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+key+".jpg");
 					__main_i4.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
 					__main_i4.Visible = true;
 				} else {
 					__main_i4.Visible = false;
 					__main_l4.Text = "";
 				}
-				if (Double.Parse(b,cul)+4<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
-					a = (String)(__main_table1.GetCell("aa",(int)(Double.Parse(b,cul)+4), true));
-					__main_l5.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+4), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+4).ToString(cul)+"";
-					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
+				if (first+4<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
+					key = (String)(__main_table1.GetCell("aa",(int)(first+4), true));
+					__main_l5.Text = (String)(__main_table1.GetCell("Breed",(int)(first+4), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (first+4).ToString(cul);
+					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+key+".jpg");
 					__main_i5.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
 					__main_i5.Visible = true;
 				} else {
 					__main_i5.Visible = false;
 					__main_l5.Text = "";
 				}
-				if (Double.Parse(b,cul)+5<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
-					a = (String)(__main_table1.GetCell("aa",(int)(Double.Parse(b,cul)+5), true));
-					__main_l6.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+5), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+5).ToString(cul)+"";
-					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
+				if (first+5<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
+					key = (String)(__main_table1.GetCell("aa",(int)(first+5), true));
+					__main_l6.Text = (String)(__main_table1.GetCell("Breed",(int)(first+5), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (first+5).ToString(cul);
+					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+key+".jpg");
 					__main_i6.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
 					__main_i6.Visible = true;
 				} else {
 					__main_i6.Visible = false;
 					__main_l6.Text = "";
 				}
-				if (Double.Parse(b,cul)+6<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
-					a = (String)(__main_table1.GetCell("aa",(int)(Double.Parse(b,cul)+6), true));
-					__main_l7.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+6), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+6).ToString(cul)+"";
-					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
+				if (first+6<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
+					key = (String)(__main_table1.GetCell("aa",(int)(first+6), true));
+					__main_l7.Text = (String)(__main_table1.GetCell("Breed",(int)(first+6), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (first+6).ToString(cul);
+					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+key+".jpg");
 					__main_i7.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
 					__main_i7.Visible = true;
 				} else {
 					__main_i7.Visible = false;
 					__main_l7.Text = "";
 				}
-				if (Double.Parse(b,cul)+7<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
-					a = (String)(__main_table1.GetCell("aa",(int)(Double.Parse(b,cul)+7), true));
-					__main_l8.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+7), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+7).ToString(cul)+"";
-					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
+				if (first+7<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
+					key = (String)(__main_table1.GetCell("aa",(int)(first+7), true));
+					__main_l8.Text = (String)(__main_table1.GetCell("Breed",(int)(first+7), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (first+7).ToString(cul);
+					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+key+".jpg");
 					__main_i8.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
 					__main_i8.Visible = true;
 				} else {
 					__main_i8.Visible = false;
 					__main_l8.Text = "";
 				}
-				if (Double.Parse(b,cul)+8<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
-					a = (String)(__main_table1.GetCell("aa",(int)(Double.Parse(b,cul)+8), true));
-					__main_l9.Text = (String)(__main_table1.GetCell("Breed",(int)(Double.Parse(b,cul)+8), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (Double.Parse(b,cul)+8).ToString(cul)+"";
-					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+a+".jpg");
+				if (first+8<(var__main_recs=="" ? 0 : Double.Parse(var__main_recs,cul))) {
+					key = (String)(__main_table1.GetCell("aa",(int)(first+8), true));
+					__main_l9.Text = (String)(__main_table1.GetCell("Breed",(int)(first+8), true)) + '\n'.ToString(cul) + '\r'.ToString(cul) + '\n'.ToString(cul) + '\r'.ToString(cul) + "~" + (first+8).ToString(cul);
+					__main_img0.MyBitmap = Other.GetBitmapFromString("breeds\\"+key+".jpg");
 					__main_i9.MyBitmap = Other.GetBitmapFromString(new Bitmap(__main_img0.MyBitmap));
 					__main_i9.Visible = true;
 				} else {
 					__main_i9.Visible = false;
 					__main_l9.Text = "";
 				}
-				return c;
+				return "";
 			}
 			catch (Exception e) {ShowError(e, "__main_fill_page"); return "";}
 		}
@@ -205,22 +202,21 @@ namespace Telnorel {
 		string __main_add_cat(string var__main_what) {
 			try {
 				string a = "";
-				string r4=var__main_what;
-				if (r4=="1") {
+				if (var__main_what=="1") {
 					a = "Sporting";
-				} else if (r4=="2") {
+				} else if (var__main_what=="2") {
 					a = "Hound";
-				} else if (r4=="3") {
+				} else if (var__main_what=="3") {
 					a = "Working";
-				} else if (r4=="4") {
+				} else if (var__main_what=="4") {
 					a = "Terrier";
-				} else if (r4=="5") {
+				} else if (var__main_what=="5") {
 					a = "Toy";
-				} else if (r4=="6") {
+				} else if (var__main_what=="6") {
 					a = "Non Sport.";
-				} else if (r4=="7") {
+				} else if (var__main_what=="7") {
 					a = "Herding";
-				} else if (r4=="8") {
+				} else if (var__main_what=="8") {
 					a = "Misc.";
 				}
 				return a;
@@ -255,12 +251,11 @@ namespace Telnorel {
 					var__main_pages = ((var__main_pages=="" ? 0 : Double.Parse(var__main_pages,cul))+1).ToString(cul);
 				}
 				// Only "1" to "3" set a title; any other value keeps the previous title.
-				string r5=var__main_n;
-				if (r5=="1") {
+				if (var__main_n=="1") {
 					var__main_title = "Small breeds";
-				} else if (r5=="2") {
+				} else if (var__main_n=="2") {
 					var__main_title = "Medium breeds";
-				} else if (r5=="3") {
+				} else if (var__main_n=="3") {
 					var__main_title = "Large breeds";
 				}
 				// The title is set above before this call because __main_fill_page writes it into
@@ -400,7 +395,6 @@ namespace Telnorel {
 				string key = "";
 				string group = "";
 				string size = "";
-				string l = "";
 				breed = (String)(__main_table1.GetCell("Breed",(int)(var__main_n=="" ? 0 : Double.Parse(var__main_n,cul)), true));
 				group = (String)(__main_table1.GetCell("Group",(int)(var__main_n=="" ? 0 : Double.Parse(var__main_n,cul)), true));
 				size = (String)(__main_table1.GetCell("Size",(int)(var__main_n=="" ? 0 : Double.Parse(var__main_n,cul)), true));
@@ -425,17 +419,16 @@ namespace Telnorel {
 				if (System.IO.File.Exists(Path.Combine(b4pdir,"breeds\\"+key+".dat"))) {
 					htStreams.Add( "_main_c1", new CStreamReader(Path.Combine(b4pdir,"breeds\\"+key+".dat"), System.Text.Encoding.UTF8));
 					string line;
-					c = line = ((StreamReader)(htStreams[ "_main_c1" ])).ReadLine();
+					c = ((StreamReader)(htStreams[ "_main_c1" ])).ReadLine();
 					if (c==null) line="@eof@"; else line=c;
-					if (!LCompareEqual(line,"@eof@")) text = text + line + ((char)13).ToString(cul) + ((char)10).ToString(cul)+ "";
+					if (!LCompareEqual(line,"@eof@")) text = text + line + '\r'.ToString(cul) + '\n'.ToString(cul);
 					// The "@eof@" marker stands in for the null that ReadLine returns at end of
 					// file, and it ends the loop.
 					while (!LCompareEqual(line,"@eof@")) {
-						string loko;
-						r = loko = ((StreamReader)(htStreams[ "_main_c1" ])).ReadLine();
+						r = ((StreamReader)(htStreams[ "_main_c1" ])).ReadLine();
 						if (r==null) line="@eof@"; else line=r;
 						if (!LCompareEqual(line,"@eof@")) {
-							text = text + line + ((char)13).ToString(cul) + ((char)10).ToString(cul)+ "";
+							text = text + line + '\r'.ToString(cul) + '\n'.ToString(cul);
 						}
 					}
 					// The reader is closed and its "_main_c1" entry removed, so that the next card
