@@ -443,8 +443,8 @@ namespace Telnorel
             try
             {
                 string x = "";
-                string b = "";
-                string e = "";
+                string r = "";
+                string c = "";
 
                 if (File.Exists(Path.Combine(b4pdir, "breeds.dat")))
                 {
@@ -455,11 +455,11 @@ namespace Telnorel
 
                     // A null from ReadLine is turned into the string "@eof@". A data line that
                     // reads exactly "@eof@" therefore also stops the read.
-                    x = (e = ((StreamReader)htStreams["_main_c1"]).ReadLine()) == null ? "@eof@" : e;
+                    x = (c = ((StreamReader)htStreams["_main_c1"]).ReadLine()) == null ? "@eof@" : c;
                     if (!LCompareEqual(x, "@eof@")) __main_table1.AddRow(__main_get_part(x, "1", ";"), __main_add_cat(__main_get_part(x, "2", ";")), __main_add_size(__main_get_part(x, "4", ";")), __main_get_part(x, "2", ";"), __main_get_part(x, "4", ";"), __main_get_part(x, "3", ";"));
                     while (!LCompareEqual(x, "@eof@"))
                     {
-                        x = (b = ((StreamReader)htStreams["_main_c1"]).ReadLine()) == null ? "@eof@" : b;
+                        x = (r = ((StreamReader)htStreams["_main_c1"]).ReadLine()) == null ? "@eof@" : r;
                         if (!LCompareEqual(x, "@eof@"))
                         {
                             __main_table1.AddRow(__main_get_part(x, "1", ";"), __main_add_cat(__main_get_part(x, "2", ";")), __main_add_size(__main_get_part(x, "4", ";")), __main_get_part(x, "2", ";"), __main_get_part(x, "4", ";"), __main_get_part(x, "3", ";"));
